@@ -14,8 +14,7 @@ namespace BravoBex {
 		        if(_instance == null) {
 		        	_instance = FindObjectOfType<GComponent>();
 		        	if(_instance == null) {
-		        		GameObject go = new GameObject();
-		        		_instance = go.AddComponent<GComponent>();
+		        		_instance = new GameObject().AddComponent<GComponent>();
 		        	}
 		        }
 		        return _instance;
